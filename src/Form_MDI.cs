@@ -6,6 +6,16 @@ namespace NurseRosterProb
 {
     public partial class Form_MDI : Form
     {
+        //Object declarations
+        Cls_MDI OBJ_MainTab = new Cls_MDI();
+        //Global declaration: [nurse row, column]; column 0 holds the nurse label, 1 to 14 the days
+        string[,] MainTab = new string[19, 15];
+
+        public Form_MDI()
+        {
+            InitializeComponent();
+        }
+
         #region Print
         /// <summary>
         /// Copies MainTab to the grid of text boxes. Row r shows nurse r + 1, and columns 1 to 14

@@ -12,6 +12,7 @@ namespace NurseRosterProb
         static readonly Dictionary<string, Func<Form>> Departments = new Dictionary<string, Func<Form>>
         {
             { "MDI", () => new Form_MDI() },
+            { "CICU", () => new Form_CICU() },
         };
 
         /// <summary>

@@ -7,13 +7,24 @@ namespace NurseRosterProb
 {
     public partial class Form_GICU : Form
     {
-        private Cls_GICU OBJ_MainTab;
+        //Object declarations
+        Cls_GICU OBJ_MainTab = new Cls_GICU();
+        //Global declaration new
         /// <summary>
         /// One row per nurse. Column 0 is the label and columns 1 to 14 are the days, holding null,
         /// O, M, E or W.
         /// </summary>
-        private string[,] MainTab;
-        private System.ComponentModel.IContainer components;
+        string[,] MainTab = new string[73, 15];
+
+        private System.ComponentModel.IContainer components = null;
+
+        //*************** FORM CONSTRUCTOR ***************//
+        public Form_GICU()
+        {
+            // Builds the designer's controls, so any code that uses them must come after this
+            // call.
+            InitializeComponent();
+        }
 
         private void Form_GICU_Load(object sender, EventArgs e)
         {

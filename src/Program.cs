@@ -13,6 +13,7 @@ namespace NurseRosterProb
         {
             { "MDI", () => new Form_MDI() },
             { "CICU", () => new Form_CICU() },
+            { "GICU", () => new Form_GICU() },
         };
 
         /// <summary>

@@ -8,6 +8,15 @@ namespace NurseRosterProb
 {
     public partial class Form_Surgry : Form
     {
+        //Object declarations
+        Cls_Surgery OBJ_MainTab = new Cls_Surgery();
+        //Global declaration: [nurse row, column]; column 0 holds the nurse label, 1 to 14 the days
+        string[,] MainTab = new string[18, 15];
+
+        public Form_Surgry()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Copies columns 1 to 14 of MainTab into the 18 by 14 text box grid; column 0 holds the
@@ -317,6 +326,7 @@ namespace NurseRosterProb
 
             }
             PrintSchedule();            
+            richTextBox1.Clear();
         }
 
         public void d()

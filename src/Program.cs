@@ -14,6 +14,7 @@ namespace NurseRosterProb
             { "MDI", () => new Form_MDI() },
             { "CICU", () => new Form_CICU() },
             { "GICU", () => new Form_GICU() },
+            { "Surgery", () => new Form_Surgry() },
         };
 
         /// <summary>

@@ -13,10 +13,11 @@ namespace NurseRosterProb.Tests
         {
             { "MDI", new Cls_MDI().Function_MainTab(new string[19, 15], 0) },
             { "GICU", new Cls_GICU().Function_MainTab(new string[73, 15], 0) },
+            { "Surgery", new Cls_Surgery().Function_MainTab(new string[18, 15], 0) },
         };
 
         [Theory, MemberData(nameof(Departments))]
-        public void Generate_fills_the_roster_and_Reset_clears_it(string department, string[,] nightPattern)
+        public void Each_Generate_fills_the_roster_anew_and_Reset_clears_it(string department, string[,] nightPattern)
         {
             int nurses = nightPattern.GetLength(0);
             using (Form form = Program.CreateForm(department))
@@ -25,6 +26,7 @@ namespace NurseRosterProb.Tests
                 Assert.Equal(":: " + department + " Department ::", form.Text);
                 RosterWindow.AssertBlank(form, nurses);
 
+                RosterWindow.Click(form, "btn_Generate");
                 RosterWindow.Click(form, "btn_Generate");
                 RosterWindow.AssertGenerated(form, nightPattern);
 

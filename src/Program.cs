@@ -18,12 +18,11 @@ namespace NurseRosterProb
         };
 
         /// <summary>
-        /// Creates the window of the named department, or returns null for an unknown name.
+        /// Creates the window of the named department, one of the names above.
         /// </summary>
         public static Form CreateForm(string name)
         {
-            Func<Form> create;
-            return Departments.TryGetValue(name, out create) ? create() : null;
+            return Departments[name]();
         }
 
         /// <summary>

@@ -5,10 +5,9 @@ namespace NurseRosterProb
     class Cls_Penalty
     {
         /// <summary>
-        /// Holds the current work stretch. More than four non-"O" days in a row index past it and
-        /// throw IndexOutOfRangeException.
+        /// Holds the current work stretch, up to the thirteen days before day 14.
         /// </summary>
-        private string[] Times = new string[4];
+        private string[] Times = new string[14];
         
         /// <summary>
         /// Row 0, column 0 of the result holds the total. Row k holds k and the penalty for MainTab

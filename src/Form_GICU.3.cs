@@ -64,7 +64,7 @@ namespace NurseRosterProb
             // places counts toward the day's 26.
             MainTab = OBJ_MainTab.Function_MainTab(MainTab, Tab_Option);
 
-            int[,] Temp_Tab = new int[30, 3];
+            int[,] Temp_Tab = new int[73, 3];
             int Conditional_Count_Op = 0, Count_Op = 0, Count_Morn = 0, Count_Eve = 0;
             string Storage = null;
             int Motherhood_Zero = 0;
@@ -76,7 +76,7 @@ namespace NurseRosterProb
             {
                 // Per-day candidate table: column 0 holds the nurse row and column 1 holds
                 // Past_Count. It is reset to -1 each day.
-                for (int j = 0; j < 30; j++)
+                for (int j = 0; j < 73; j++)
                 {
                     for (int k = 0; k < 3; k++)
                     {

@@ -707,7 +707,7 @@ namespace NurseRosterProb
             // Arry holds the shift types of the current working run. Tp is the ward total and P
             // the current nurse's share.
             int consecutive = 0; bool same = true;
-            String[] Arry = new String[4];
+            String[] Arry = new String[14];
             for (int n = 0; n < 18; n++) //Every Nurse
             {
                 // For the M and N consecutive shift checked for every nurse

@@ -18,8 +18,9 @@ namespace NurseRosterProb.Tests
                 "OOOOOOOOOOOMMM", // a short run still open on day 14 is not charged for its length: 0
                 "OOOOOOOOOOOMEM", // but is for mixing its shifts: 10
                 "NNNNOOMMMMOOOO", // N on a day and M six days later, counted once: 1
+                "EEEEEEOOOOOOOO", // a run longer than four days, judged on its first four: 0
             };
-            int[] expected = { 10, 0, 10, 0, 10, 1 };
+            int[] expected = { 10, 0, 10, 0, 10, 1, 0 };
             string[,] mainTab = new string[rows.Length, 15];
             for (int r = 0; r < rows.Length; r++)
             {

@@ -26,8 +26,8 @@ namespace NurseRosterProb
             int k, i;
             // One row per off-day candidate for the current day. Column 0 is the staff row, column
             // 1 is the consecutive working days and column 2 is the days-off count. The table
-            // holds at most 9 candidates and is set back to -1 each day.
-            int[,] A = new int[9, 3];
+            // holds all 11 staff and is set back to -1 each day.
+            int[,] A = new int[11, 3];
             int Counter, p, q, j_Counter, t, u, j_Temp;
             bool O_DOF;
             int max, max_index, max_i, max2, max_i2, max_2, max_2_index, max3, max_3, max4, max4_i;
@@ -36,7 +36,7 @@ namespace NurseRosterProb
             while (Col <= 14)
             {
                 #region Initialisation
-                for (j_Counter = 0; j_Counter < 9; j_Counter++)
+                for (j_Counter = 0; j_Counter < 11; j_Counter++)
                 {
                     for (t = 0; t < 3; t++)
                     {
@@ -45,7 +45,7 @@ namespace NurseRosterProb
                 }
 
                 u = 0;
-                My_O = -1;
+                My_O = 0;
 
                 k = 0;
                 i = 0;
@@ -57,7 +57,7 @@ namespace NurseRosterProb
                     if (MainTab[j_Counter, Col] == Enum_MainTab.E.ToString()) i++;
                 }
 
-                if (My_O == -1) My_O = 3;
+                My_O = 3 - My_O;
                 #endregion
 
 
@@ -155,9 +155,9 @@ namespace NurseRosterProb
                                 #region If worker HAS 2 or MORE days working
                                 j_Temp = 0;
 
-                                // Counts O across columns 0 to 13 of the whole row, including O
+                                // Counts O across columns 0 to 14 of the whole row, including O
                                 // cells already set on later days.
-                                for (q = 0; q < 14; q++)
+                                for (q = 0; q < 15; q++)
                                 {
                                     if (MainTab[j_Counter, q] == Enum_MainTab.O.ToString()) j_Temp++;
                                 }
@@ -319,7 +319,7 @@ namespace NurseRosterProb
                                     max4_i = 0;
 
                                     //find max4 and max4_i
-                                    for (j_Counter = 1; j_Counter < u; j_Counter++)
+                                    for (j_Counter = 0; j_Counter < u; j_Counter++)
                                     {
                                         if (A[j_Counter, 0] == max_2_index || A[j_Counter, 0] == max_3)
                                             continue;

@@ -10,7 +10,7 @@ namespace NurseRosterProb
         Class_MainTab OBJ_MainTab = new Class_MainTab();
         Cls_Penalty OBJ_Penalty = new Cls_Penalty();
         /// <summary>
-        /// Only rows 0 to 2 and columns 0 to 2 are written in the shown code.
+        /// Only rows 0 to 2 and columns 0 to 4 are written in the shown code.
         /// </summary>
         String[,] Nurse_Inf = new String[20, 20];
         /// <summary>
@@ -38,12 +38,12 @@ namespace NurseRosterProb
         {
             // The reset rewrites column 0 of MainTab and clears the rest, so it has to run before
             // the lines below. Run after them, it would overwrite their writes to MainTab.
-            btn_Reset.PerformClick();
+            btn_Reset_Click(sender, e);
 
             //////////////////////////TEST//////////////////
-            Nurse_Inf[0, 0] = "N1"; Nurse_Inf[0, 1] = "10"; Nurse_Inf[0, 2] = "4"; Nurse_Inf[0, 2] = "Ysen"; Nurse_Inf[0, 2] = "Y";
-            Nurse_Inf[1, 0] = "N2"; Nurse_Inf[1, 1] = "12"; Nurse_Inf[1, 2] = "2"; Nurse_Inf[0, 2] = "Nsen"; Nurse_Inf[1, 2] = "Y";
-            Nurse_Inf[2, 0] = "N3"; Nurse_Inf[2, 1] = "10"; Nurse_Inf[2, 2] = "4"; Nurse_Inf[0, 2] = "Nsen"; Nurse_Inf[2, 2] = "N";
+            Nurse_Inf[0, 0] = "N1"; Nurse_Inf[0, 1] = "10"; Nurse_Inf[0, 2] = "4"; Nurse_Inf[0, 3] = "Ysen"; Nurse_Inf[0, 4] = "Y";
+            Nurse_Inf[1, 0] = "N2"; Nurse_Inf[1, 1] = "12"; Nurse_Inf[1, 2] = "2"; Nurse_Inf[1, 3] = "Nsen"; Nurse_Inf[1, 4] = "Y";
+            Nurse_Inf[2, 0] = "N3"; Nurse_Inf[2, 1] = "10"; Nurse_Inf[2, 2] = "4"; Nurse_Inf[2, 3] = "Nsen"; Nurse_Inf[2, 4] = "N";
             // Rows 0 to 2 of column 0 take their labels from Nurse_Inf here. These equal the "N1"
             // to "N3" already written by the reset.
             MainTab[0, 0]= Nurse_Inf[0, 0];

@@ -28,7 +28,7 @@ namespace NurseRosterProb
 
         private void Form_GICU_Load(object sender, EventArgs e)
         {
-            btn_Reset.PerformClick();
+            btn_Reset_Click(sender, e);
         }
 
         private void btn_Reset_Click(object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace NurseRosterProb
                             // Counts offs already in the row. Column 0 holds the label, never O.
                             // Before day 10 a nurse with 2 offs is still a candidate and one with
                             // 3 is skipped. From day 10 the limit rises to 4.
-                            for (int m = 0; m < 14; m++)
+                            for (int m = 0; m < 15; m++)
                                 if (MainTab[j, m] == "O")
                                     Motherhood_Zero++;                              //count all header Op's
 
@@ -170,8 +170,10 @@ namespace NurseRosterProb
                     }
                     else if (Count_Op == 1 && Count_Apple == 1)                     //if there is not enough space and the only saved one can fit, give it a go
                         MainTab[Temp_Tab[0, 0], i] = "O";
-                    else if (Count_Op == 2 && Count_Apple == 2)                     //nothing is assigned here
+                    else if (Count_Op == 2 && Count_Apple == 2)
                     {
+                        MainTab[Temp_Tab[0, 0], i] = "O";
+                        MainTab[Temp_Tab[1, 0], i] = "O";
                     }
                     else if(Count_Op == 3 && Count_Apple == 3 )
                     {
@@ -209,7 +211,7 @@ namespace NurseRosterProb
                                     }
                                 }
 
-                                Count_Op = Best_Match_num;
+                                Count_Op = 0;
                                 Best_Match_num = 0;
                                 for (int j = 0; j < Count_Apple; j++)
                                 {
@@ -248,7 +250,7 @@ namespace NurseRosterProb
                                 }
 
                                 int Past_Count_2 = 0, SortPosition_2 = 0;
-                                for (int j = 1; j < Count_Apple; j++)
+                                for (int j = 0; j < Count_Apple; j++)
                                 {
                                     if (Temp_Tab[j, 0] == Effort_Shifter || Temp_Tab[j, 0] == Best_Match_num)
                                         continue;

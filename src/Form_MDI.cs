@@ -337,7 +337,7 @@ namespace NurseRosterProb
         /// </summary>
         private void Form_MDI_Load(object sender, EventArgs e)
         {
-            btn_Reset.PerformClick();
+            btn_Reset_Click(sender, e);
         }
 
         /// <summary>
@@ -501,9 +501,9 @@ namespace NurseRosterProb
                         if (iDay2WorkCounter >= 2)
                         {
                             iDaysOff = 0;
-                            // Counts off days in columns 0 to 13. Column 0 is the label and is
-                            // never "O", and column 14 is not counted.
-                            for (int m = 0; m < 14; m++)
+                            // Counts off days in columns 0 to 14. Column 0 is the label and is
+                            // never "O".
+                            for (int m = 0; m < 15; m++)
                             {
                                 if (MainTab[d, m] == "O")
                                     iDaysOff += 1;
@@ -549,6 +549,8 @@ namespace NurseRosterProb
                     }
                     else if (iDay2Work == 2 && iLoop == 2)
                     {
+                        MainTab[MorningShiftWorkerArray[0, 0], iToday] = "O";
+                        MainTab[MorningShiftWorkerArray[1, 0], iToday] = "O";
                     }
                     else if (iDay2Work == 3 && iLoop == 3)
                     {
@@ -653,7 +655,7 @@ namespace NurseRosterProb
 
                                 int maxLoad3v3 = 0;
                                 int maxLoadWorker3v3 = 0;
-                                for (int i = 1; i < iLoop; i++)
+                                for (int i = 0; i < iLoop; i++)
                                 {
                                     if (MorningShiftWorkerArray[i, 0] == maxLoadWorker3 || MorningShiftWorkerArray[i, 0] == maxLoadWorker3v2)
                                         continue;

@@ -303,7 +303,7 @@ namespace NurseRosterProb
         /// </summary>
         private void Form_Surgry_Load(object sender, EventArgs e)
         {
-            btn_Reset.PerformClick();
+            btn_Reset_Click(sender, e);
         }
 
 
@@ -422,9 +422,9 @@ namespace NurseRosterProb
 
                     // NOW WE HAVE the Nese Nurses to Work ->
                     int OFF = 0;
-                    // Counts "O" cells in columns 0 to 13; column 0 holds the label, so this
-                    // covers days 1 to 13, including requested days off.
-                    for (int g = 0; g < 14; g++)
+                    // Counts "O" cells in columns 0 to 14; column 0 holds the label, so this
+                    // covers days 1 to 14, including requested days off.
+                    for (int g = 0; g < 15; g++)
                         if (MainTab[i, g] == "O")
                             OFF++;
 
@@ -465,7 +465,8 @@ namespace NurseRosterProb
                         MainTab[ph[0, 0], d] = "O"; // No Choice then -> Put One Nurse OFF
                     else if (OFFnurses == 2 && num == 2)
                     {
-                        // No nurse is put OFF here
+                        MainTab[ph[0, 0], d] = "O";
+                        MainTab[ph[1, 0], d] = "O";
                     }
                     else if (OFFnurses == 3 && num == 3)
                     {
@@ -542,7 +543,7 @@ namespace NurseRosterProb
                                 }
 
                                 int max_3 = 0, loc_3 = 0;
-                                for (i = 1; i < num; i++)
+                                for (i = 0; i < num; i++)
                                 {
                                     if (ph[i, 0] == loc_1 || ph[i, 0] == loc_2)
                                         continue;

@@ -6,7 +6,6 @@ namespace NurseRosterProb
   public partial class Form_MDI : System.Windows.Forms.Form
   {
 
-    #region vj005
     private void InitializeComponentPart5()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_MDI));
@@ -693,7 +692,6 @@ namespace NurseRosterProb
       this.ResumeLayout(false);
       this.PerformLayout();
     }
-    #endregion
 
 
   }

@@ -56,7 +56,7 @@ namespace NurseRosterProb
             Cls_Layout.Frame(this, "CICU", 11, this.label1, this.label31, this.label32, this.label27, this.label2, this.label3,
                 this.pictureBox1, this.btn_Generate, this.btn_Reset, this.richTextBox1,
                 this.panel1, this.label28, this.label_Elapse, this.label34, this.label_Penalty);
-            this.btn_Generate.Click += new System.EventHandler(this.button1_Click);
+            this.btn_Generate.Click += new System.EventHandler(this.btn_Generate_Click);
             this.btn_Reset.Click += new System.EventHandler(this.btn_Reset_Click);
             // 
             // label_Shift: the key to the cell letters, in the readouts panel
@@ -260,7 +260,7 @@ namespace NurseRosterProb
             this.Name = "Form_CICU";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = ":: CICU Department ::";
-            this.Load += new System.EventHandler(this.Form_Main1_Load);
+            this.Load += new System.EventHandler(this.Form_CICU_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

@@ -10,7 +10,7 @@ namespace NurseRosterProb
         /// row per staff member for rows 0 to 10, then prints it, shows the run time and shows the
         /// penalty scores.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)//run simulation
+        private void btn_Generate_Click(object sender, EventArgs e)//run simulation
         {
             // Clears the previous run first so every run starts from the table that
             // Function_MainTab returns.

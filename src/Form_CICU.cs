@@ -34,7 +34,7 @@ namespace NurseRosterProb
             InitializeComponent();
         }
 
-        private void Form_Main1_Load(object sender, EventArgs e)
+        private void Form_CICU_Load(object sender, EventArgs e)
         {
             // The reset rewrites column 0 of MainTab and clears the rest, so it has to run before
             // the lines below. Run after them, it would overwrite their writes to MainTab.

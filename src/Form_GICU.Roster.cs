@@ -59,18 +59,17 @@ namespace NurseRosterProb
 
             System.Diagnostics.Stopwatch stopwatch = System.Diagnostics.Stopwatch.StartNew();
 
-            int Tab_Option = 0;
             // Cells this call fills are not null, so the daily passes below skip them. Any O it
             // places counts toward the day's 26.
-            MainTab = OBJ_MainTab.Function_MainTab(MainTab, Tab_Option);
+            MainTab = OBJ_MainTab.Function_MainTab(MainTab, 0);
 
-            int[,] Temp_Tab = new int[73, 3];
-            int Conditional_Count_Op = 0, Count_Op = 0, Count_Morn = 0, Count_Eve = 0;
-            string Storage = null;
-            int Motherhood_Zero = 0;
+            int[,] Candidate_Tab = new int[73, 3];
+            int Preset_Count_Op = 0, Count_Op = 0, Count_Eve = 0, Count_Morn = 0;
+            string Prev_Cell = null;
+            int Count_Offs = 0;
             int Best_Match_num = 0, Past_Count = 0;
 
-            int Effort_Shifter = 0;
+            int Best_Nurse = 0;
             // Column i is day i, for days 1 to 14.
             for (int i = 1; i < 15; i++)
             {
@@ -80,16 +79,16 @@ namespace NurseRosterProb
                 {
                     for (int k = 0; k < 3; k++)
                     {
-                        Temp_Tab[j, k] = -1;
+                        Candidate_Tab[j, k] = -1;
                     }
                 }
-                Conditional_Count_Op = 0;
+                Preset_Count_Op = 0;
                 Count_Op = 0;
                 for (int j = 0; j < 73; j++)
                 {
                     if (MainTab[j, i] == "O")
                     {
-                        Conditional_Count_Op++;
+                        Preset_Count_Op++;
                     }
                 }
 
@@ -97,35 +96,35 @@ namespace NurseRosterProb
                 // minus the count, so 4 preset offs leave 22. If 26 or more are already set,
                 // Count_Op is zero or negative, the default branch runs and no one else gets an
                 // off.
-                if (Conditional_Count_Op == 0)
+                if (Preset_Count_Op == 0)
                     Count_Op = 26;
                 else
-                    Count_Op = 26 - Conditional_Count_Op;
+                    Count_Op = 26 - Preset_Count_Op;
 
-                int Count_Apple = 0;                                    
+                int Count_Candidates = 0;                                    
                 for (int j = 0; j < 73; j++)
                 {                                                       
-                    Past_Count = 0;                                     //Past_Count = Count_Prev
+                    Past_Count = 0;
                     // Example: a row with O on day 2 and M, E on days 3 and 4 gives Past_Count 2
                     // when day 5 is filled.
                     Best_Match_num = i - 1;                             //walks backwards from the previous column
 
-                    Storage = MainTab[j, Best_Match_num];               //reset the previous, we are looking back at it
+                    Prev_Cell = MainTab[j, Best_Match_num];               //reset the previous, we are looking back at it
                     if (MainTab[j, i] == null)
                     {
                         // The walk ends at the most recent O or at column 0. Only M, E and W add
                         // to the count, and the O cell itself is not counted. On day 1 the walk
                         // starts at column 0 and stops at once, so Past_Count is 0 and no one
                         // becomes a candidate that day.
-                        while (Storage != "O")
+                        while (Prev_Cell != "O")
                         {
                             if (Best_Match_num == 0)
                                 break;
 
-                            if (MainTab[j, Best_Match_num] == "M" || MainTab[j, Best_Match_num] == "E" || MainTab[j, Best_Match_num] == "W")         //Count_Past
+                            if (MainTab[j, Best_Match_num] == "M" || MainTab[j, Best_Match_num] == "E" || MainTab[j, Best_Match_num] == "W")
                                 Past_Count++;                                       //it looks back to see how many units since the last off
                             Best_Match_num--;                                       //keep checking back... (it's flipped, think of Best_Match_num as j)
-                            Storage = MainTab[j, Best_Match_num];                   //otherwise, infinite loop
+                            Prev_Cell = MainTab[j, Best_Match_num];                   //otherwise, infinite loop
                         }
 
                         // Only nurses who have worked at least 2 days since their last off are
@@ -133,55 +132,55 @@ namespace NurseRosterProb
                         // added at most once per day.
                         if (Past_Count >= 2)                                        //keep the most ideals for more Op's
                         {
-                            Motherhood_Zero = 0;
+                            Count_Offs = 0;
                             // Counts offs already in the row. Column 0 holds the label, never O.
                             // Before day 10 a nurse with 2 offs is still a candidate and one with
                             // 3 is skipped. From day 10 the limit rises to 4.
                             for (int m = 0; m < 15; m++)
                                 if (MainTab[j, m] == "O")
-                                    Motherhood_Zero++;                              //count all header Op's
+                                    Count_Offs++;                              //count all header Op's
 
-                            if (Motherhood_Zero < 3 && i < 10)
+                            if (Count_Offs < 3 && i < 10)
                             {
-                                Temp_Tab[Count_Apple, 0] = j;
-                                Temp_Tab[Count_Apple, 1] = Past_Count;              //sorting value
-                                Temp_Tab[Count_Apple, 2] = 999;
-                                Count_Apple++;
+                                Candidate_Tab[Count_Candidates, 0] = j;
+                                Candidate_Tab[Count_Candidates, 1] = Past_Count;              //sorting value
+                                Candidate_Tab[Count_Candidates, 2] = 999;
+                                Count_Candidates++;
                             }
 
-                            if (Motherhood_Zero < 4 && i >= 10)
+                            if (Count_Offs < 4 && i >= 10)
                             {
-                                Temp_Tab[Count_Apple, 0] = j;
-                                Temp_Tab[Count_Apple, 1] = Past_Count;
-                                Temp_Tab[Count_Apple, 2] = 999;
-                                Count_Apple++;
+                                Candidate_Tab[Count_Candidates, 0] = j;
+                                Candidate_Tab[Count_Candidates, 1] = Past_Count;
+                                Candidate_Tab[Count_Candidates, 2] = 999;
+                                Count_Candidates++;
                             }
                             Past_Count = 0;                                         //for the future, as this branch has finished
                         }
                     }
                 }
 
-                if (Count_Apple != 0)                                               //a conditional is good check to make sure nothing broke
+                if (Count_Candidates != 0)                                               //a conditional is good check to make sure nothing broke
                 {
-                    if (Count_Op == Count_Apple)
+                    if (Count_Op == Count_Candidates)
                     {
-                        for (int j = 0; j < Count_Apple; j++)                       //simply if they will fit
-                            MainTab[Temp_Tab[j, 0], i] = "O";                       //No changes needed
+                        for (int j = 0; j < Count_Candidates; j++)                       //simply if they will fit
+                            MainTab[Candidate_Tab[j, 0], i] = "O";                       //No changes needed
                     }
-                    else if (Count_Op == 1 && Count_Apple == 1)                     //if there is not enough space and the only saved one can fit, give it a go
-                        MainTab[Temp_Tab[0, 0], i] = "O";
-                    else if (Count_Op == 2 && Count_Apple == 2)
+                    else if (Count_Op == 1 && Count_Candidates == 1)                     //if there is not enough space and the only saved one can fit, give it a go
+                        MainTab[Candidate_Tab[0, 0], i] = "O";
+                    else if (Count_Op == 2 && Count_Candidates == 2)
                     {
-                        MainTab[Temp_Tab[0, 0], i] = "O";
-                        MainTab[Temp_Tab[1, 0], i] = "O";
+                        MainTab[Candidate_Tab[0, 0], i] = "O";
+                        MainTab[Candidate_Tab[1, 0], i] = "O";
                     }
-                    else if(Count_Op == 3 && Count_Apple == 3 )
+                    else if(Count_Op == 3 && Count_Candidates == 3 )
                     {
-                        MainTab[Temp_Tab[0, 0], i] = "O";
-                        MainTab[Temp_Tab[1, 0], i] = "O";
-                        MainTab[Temp_Tab[2, 0], i] = "O";
+                        MainTab[Candidate_Tab[0, 0], i] = "O";
+                        MainTab[Candidate_Tab[1, 0], i] = "O";
+                        MainTab[Candidate_Tab[2, 0], i] = "O";
                     }
-                    else if(Count_Op < Count_Apple)
+                    else if(Count_Op < Count_Candidates)
                     {                                                               //Find the highest "most desired"
                         // Picks the Count_Op candidates with the largest Past_Count. Only a
                         // strictly greater value replaces the current best, so ties go to the
@@ -190,162 +189,162 @@ namespace NurseRosterProb
                         {
                             case 1:                                                 //We can fit one, simply fit the one with best benefit 
                                 Best_Match_num = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 1] > Best_Match_num)
+                                    if (Candidate_Tab[j, 1] > Best_Match_num)
                                     {
-                                        Best_Match_num = Temp_Tab[j, 1];
-                                        Effort_Shifter = Temp_Tab[j, 0];
+                                        Best_Match_num = Candidate_Tab[j, 1];
+                                        Best_Nurse = Candidate_Tab[j, 0];
                                     }
                                 }
-                                MainTab[Effort_Shifter, i] = "O";
+                                MainTab[Best_Nurse, i] = "O";
                                 break;
                             case 2:                                                 //We can fit two...
                                 Best_Match_num = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 1] > Best_Match_num)
+                                    if (Candidate_Tab[j, 1] > Best_Match_num)
                                     {
-                                        Best_Match_num = Temp_Tab[j, 1];
-                                        Effort_Shifter = Temp_Tab[j, 0];
+                                        Best_Match_num = Candidate_Tab[j, 1];
+                                        Best_Nurse = Candidate_Tab[j, 0];
                                     }
                                 }
 
                                 Count_Op = 0;
                                 Best_Match_num = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 1] > Count_Op && Temp_Tab[j, 0] != Effort_Shifter)
+                                    if (Candidate_Tab[j, 1] > Count_Op && Candidate_Tab[j, 0] != Best_Nurse)
                                     {
-                                        Count_Op = Temp_Tab[j, 1];
-                                        Best_Match_num = Temp_Tab[j, 0];
+                                        Count_Op = Candidate_Tab[j, 1];
+                                        Best_Match_num = Candidate_Tab[j, 0];
                                     }
                                 }
-                                MainTab[Effort_Shifter, i] = "O";
+                                MainTab[Best_Nurse, i] = "O";
                                 MainTab[Best_Match_num, i] = "O";
                                 break;
                             case 3:                                                 //We can fit three...
-                                Best_Match_num = Temp_Tab[0, 1];                    
-                                Effort_Shifter = Temp_Tab[0, 0];
-                                for (int j = 1; j < Count_Apple; j++)
+                                Best_Match_num = Candidate_Tab[0, 1];                    
+                                Best_Nurse = Candidate_Tab[0, 0];
+                                for (int j = 1; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 1] > Best_Match_num)
+                                    if (Candidate_Tab[j, 1] > Best_Match_num)
                                     {
-                                        Best_Match_num = Temp_Tab[j, 1];
-                                        Effort_Shifter = Temp_Tab[j, 0];
+                                        Best_Match_num = Candidate_Tab[j, 1];
+                                        Best_Nurse = Candidate_Tab[j, 0];
                                     }
                                 }
 
                                 Count_Op = 0;
                                 Best_Match_num = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 0] == Effort_Shifter)
+                                    if (Candidate_Tab[j, 0] == Best_Nurse)
                                         continue;
-                                    if (Temp_Tab[j, 1] > Count_Op)
+                                    if (Candidate_Tab[j, 1] > Count_Op)
                                     {
-                                        Count_Op = Temp_Tab[j, 1];
-                                        Best_Match_num = Temp_Tab[j, 0];
+                                        Count_Op = Candidate_Tab[j, 1];
+                                        Best_Match_num = Candidate_Tab[j, 0];
                                     }
                                 }
 
-                                int Past_Count_2 = 0, SortPosition_2 = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                int Past_Count_2 = 0, Third_Best_Nurse = 0;
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 0] == Effort_Shifter || Temp_Tab[j, 0] == Best_Match_num)
+                                    if (Candidate_Tab[j, 0] == Best_Nurse || Candidate_Tab[j, 0] == Best_Match_num)
                                         continue;
-                                    if (Temp_Tab[j, 1] > Past_Count_2)
+                                    if (Candidate_Tab[j, 1] > Past_Count_2)
                                     {
-                                        Past_Count_2 = Temp_Tab[j, 1];
-                                        SortPosition_2 = Temp_Tab[j, 0];
+                                        Past_Count_2 = Candidate_Tab[j, 1];
+                                        Third_Best_Nurse = Candidate_Tab[j, 0];
                                     }
                                 }
  
-                                MainTab[Effort_Shifter, i] = "O";
+                                MainTab[Best_Nurse, i] = "O";
                                 MainTab[Best_Match_num, i] = "O";
-                                MainTab[SortPosition_2, i] = "O";
+                                MainTab[Third_Best_Nurse, i] = "O";
                                 break;
                             // Four passes, each skipping the nurses already chosen.
                             case 4:
-                                Best_Match_num = Temp_Tab[0, 1];
-                                Effort_Shifter = Temp_Tab[0, 0];
-                                for (int j = 1; j < Count_Apple; j++)
+                                Best_Match_num = Candidate_Tab[0, 1];
+                                Best_Nurse = Candidate_Tab[0, 0];
+                                for (int j = 1; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 1] > Best_Match_num)
+                                    if (Candidate_Tab[j, 1] > Best_Match_num)
                                     {
-                                        Best_Match_num = Temp_Tab[j, 1];
-                                        Effort_Shifter = Temp_Tab[j, 0];
+                                        Best_Match_num = Candidate_Tab[j, 1];
+                                        Best_Nurse = Candidate_Tab[j, 0];
                                     }
                                 }
                                 Count_Op = 0;
                                 Best_Match_num = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 0] == Effort_Shifter)
+                                    if (Candidate_Tab[j, 0] == Best_Nurse)
                                         continue;
-                                    if (Temp_Tab[j, 1] > Count_Op)
+                                    if (Candidate_Tab[j, 1] > Count_Op)
                                     {
-                                        Count_Op = Temp_Tab[j, 1];
-                                        Best_Match_num = Temp_Tab[j, 0];
+                                        Count_Op = Candidate_Tab[j, 1];
+                                        Best_Match_num = Candidate_Tab[j, 0];
                                     }
                                 }
 
                                 Past_Count_2 = 0;
-                                SortPosition_2 = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                Third_Best_Nurse = 0;
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 0] == Effort_Shifter || Temp_Tab[j, 0] == Best_Match_num)
+                                    if (Candidate_Tab[j, 0] == Best_Nurse || Candidate_Tab[j, 0] == Best_Match_num)
                                         continue;
-                                    if (Temp_Tab[j, 1] > Past_Count_2)
+                                    if (Candidate_Tab[j, 1] > Past_Count_2)
                                     {
-                                        Past_Count_2 = Temp_Tab[j, 1];
-                                        SortPosition_2 = Temp_Tab[j, 0];
+                                        Past_Count_2 = Candidate_Tab[j, 1];
+                                        Third_Best_Nurse = Candidate_Tab[j, 0];
                                     }
                                 }
 
                                 int Past_Count_3 = 0;
-                                int SortPosition_3 = 0;
-                                for (int j = 0; j < Count_Apple; j++)
+                                int Fourth_Best_Nurse = 0;
+                                for (int j = 0; j < Count_Candidates; j++)
                                 {
-                                    if (Temp_Tab[j, 0] == Effort_Shifter || Temp_Tab[j, 0] == Best_Match_num || Temp_Tab[j, 0] == SortPosition_2)
+                                    if (Candidate_Tab[j, 0] == Best_Nurse || Candidate_Tab[j, 0] == Best_Match_num || Candidate_Tab[j, 0] == Third_Best_Nurse)
                                         continue;
-                                    if (Temp_Tab[j, 1] > Past_Count_3)
+                                    if (Candidate_Tab[j, 1] > Past_Count_3)
                                     {
-                                        Past_Count_3 = Temp_Tab[j, 1];
-                                        SortPosition_3 = Temp_Tab[j, 0];
+                                        Past_Count_3 = Candidate_Tab[j, 1];
+                                        Fourth_Best_Nurse = Candidate_Tab[j, 0];
                                     }
                                 }
 
-                                MainTab[Effort_Shifter, i] = "O";
+                                MainTab[Best_Nurse, i] = "O";
                                 MainTab[Best_Match_num, i] = "O";
-                                MainTab[SortPosition_2, i] = "O";
-                                MainTab[SortPosition_3, i] = "O";
+                                MainTab[Third_Best_Nurse, i] = "O";
+                                MainTab[Fourth_Best_Nurse, i] = "O";
                                 break;
                             default:
                                 // Insertion sort by column 1, largest first, carrying the nurse
                                 // row in column 0. Equal values never pass each other, so earlier
                                 // rows stay ahead.
-                                for (int j = 1; j < Count_Apple; j++)                             //sort the candidates by their sorting value
+                                for (int j = 1; j < Count_Candidates; j++)                             //sort the candidates by their sorting value
                                 {
-                                    Past_Count = Temp_Tab[j, 1];
-                                    Best_Match_num = Temp_Tab[j, 0];
+                                    Past_Count = Candidate_Tab[j, 1];
+                                    Best_Match_num = Candidate_Tab[j, 0];
                                     if (Past_Count == -1)
                                         break;
 
                                     int Sort_Index = j - 1;
-                                    while (Sort_Index >= 0 && Temp_Tab[Sort_Index, 1] < Past_Count)
+                                    while (Sort_Index >= 0 && Candidate_Tab[Sort_Index, 1] < Past_Count)
                                     {
-                                        Temp_Tab[Sort_Index + 1, 1] = Temp_Tab[Sort_Index, 1];
-                                        Temp_Tab[Sort_Index + 1, 0] = Temp_Tab[Sort_Index, 0];
+                                        Candidate_Tab[Sort_Index + 1, 1] = Candidate_Tab[Sort_Index, 1];
+                                        Candidate_Tab[Sort_Index + 1, 0] = Candidate_Tab[Sort_Index, 0];
                                         Sort_Index--;
                                     }
-                                    Temp_Tab[Sort_Index + 1, 1] = Past_Count;
-                                    Temp_Tab[Sort_Index + 1, 0] = Best_Match_num;
+                                    Candidate_Tab[Sort_Index + 1, 1] = Past_Count;
+                                    Candidate_Tab[Sort_Index + 1, 0] = Best_Match_num;
                                 }
                                 // Only the first Count_Op sorted candidates get the off.
-                                for (int j = 0; j < Count_Apple && j < Count_Op; j++)
+                                for (int j = 0; j < Count_Candidates && j < Count_Op; j++)
                                 {
-                                    MainTab[Temp_Tab[j, 0], i] = "O";
+                                    MainTab[Candidate_Tab[j, 0], i] = "O";
                                 }
                                 break;
                         }
@@ -354,40 +353,39 @@ namespace NurseRosterProb
                     {
                         // There are fewer candidates than slots, so all of them get the off and
                         // the rest of the day's 26 stay unused.
-                        for (int j = 0; j < Count_Apple; j++)
-                            MainTab[Temp_Tab[j, 0], i] = "O";
+                        for (int j = 0; j < Count_Candidates; j++)
+                            MainTab[Candidate_Tab[j, 0], i] = "O";
                     }
                 }
                              
  
                 // Free cells are filled in row order, so the lowest-numbered free nurses always
-                // get M. Here Count_Eve counts M cells and Count_Morn counts E cells. Example:
-                // with 26 off, 47 remain, which gives 16 M, 16 E and 15 W.
-                Count_Eve = 0;                                                      //then we need to resolve the rest
+                // get M. Example: with 26 off, 47 remain, which gives 16 M, 16 E and 15 W.
+                Count_Morn = 0;                                                      //then we need to resolve the rest
                 for (int j = 0; j < 73; j++)                                        //it selects the first nurse it can for a given slot (with the remaining)
                 {                                                                   //should only allow for 16 per shift type
-                    if (Count_Eve == 16)
-                    {
-                        break;
-                    }
-                    if (MainTab[j, i] == null)
-                    {
-                        MainTab[j, i] = "M";
-                        Count_Eve++;
-                    }
-                }
-
-                Count_Morn = 0;
-                for (int j = 0; j < 73; j++)
-                {
                     if (Count_Morn == 16)
                     {
                         break;
                     }
                     if (MainTab[j, i] == null)
                     {
-                        MainTab[j, i] = "E";
+                        MainTab[j, i] = "M";
                         Count_Morn++;
+                    }
+                }
+
+                Count_Eve = 0;
+                for (int j = 0; j < 73; j++)
+                {
+                    if (Count_Eve == 16)
+                    {
+                        break;
+                    }
+                    if (MainTab[j, i] == null)
+                    {
+                        MainTab[j, i] = "E";
+                        Count_Eve++;
                     }
                 }
                 // After this every cell of day i is filled. Later walk-backs count W as a worked
@@ -397,7 +395,7 @@ namespace NurseRosterProb
                     if (MainTab[j, i] == null)
                         MainTab[j, i] = "W";                                        //all remaining slots default to (W)...
                 }
-                Effort_Shifter = 0;
+                Best_Nurse = 0;
             }
 
             for (int j = 0; j < 73; j++)
@@ -442,14 +440,14 @@ namespace NurseRosterProb
 
             Cls_Penalty OBJ_Penalty = new Cls_Penalty();
 
-            int Number_Of_Nuerses_Tree = 73;
-            int[,] Penalty_Tab = new int[Number_Of_Nuerses_Tree, 2];
-            Penalty_Tab = OBJ_Penalty.Function_Calculate_Penalty(MainTab, Number_Of_Nuerses_Tree);
+            int Number_Of_Nurses = 73;
+            int[,] Penalty_Tab = new int[Number_Of_Nurses, 2];
+            Penalty_Tab = OBJ_Penalty.Function_Calculate_Penalty(MainTab, Number_Of_Nurses);
             // Row 0 holds the total and rows 1 to 73 hold one nurse each, so the returned table
             // needs at least 74 rows.
             label_Penalty.Text = Penalty_Tab[0, 0].ToString();
 
-            for (int i = 1; i <= Number_Of_Nuerses_Tree; i++)
+            for (int i = 1; i <= Number_Of_Nurses; i++)
                 richTextBox1.AppendText(Penalty_Tab[i, 0].ToString() + " -> " + Penalty_Tab[i, 1].ToString() + Environment.NewLine);
 
 

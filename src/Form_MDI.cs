@@ -405,31 +405,31 @@ namespace NurseRosterProb
             // Day columns run from 1 to 14. Column 0 holds the nurse label.
             int iToday = 1;                        //Day Looper     
             string sYesterday = null;              //To Check yesterday worker schedule  
-            int iLoop;                             //Number of candidates
+            int iCandidates;                             //Number of candidates
             int iPastDay;                          //Day looper backwards
             int iDaysOff;                          //Number of off days
-            int iDay2Work, iDay2WorkCounter;       //Number of shift
+            int iOffQuota, iWorkedDays;            //[O] to give today, days worked since the last [O]
             int iWorkerMorning, iWorkerEvening;    //[M] , [E]
             // Rows hold candidates in nurse order. Column 0 is the nurse row, column 1 the worked
             // days since the last off, and column 2 the off days so far. Twenty rows leave room
             // for all nineteen nurses, and -1 marks an unused row.
-            int[,] MorningShiftWorkerArray = new int[20, 3];    //Array Tab to be candidate for [O]
+            int[,] OffCandidateArray = new int[20, 3];    //Array Tab to be candidate for [O]
             for (; iToday <= 14; iToday++)
             {
                 #region Variables Initialize
                 #region Array [DATA] Table Initialize
-                // Cleared each day. Only the first iLoop rows are read afterwards.
+                // Cleared each day. Only the first iCandidates rows are read afterwards.
                 for (int iU = 0; iU < 20; iU++)           //Row
                 {
                     for (int iS = 0; iS < 3; iS++)       //Column
                     {
-                        MorningShiftWorkerArray[iU, iS] = -1;
+                        OffCandidateArray[iU, iS] = -1;
                     }
                 }
                 #endregion
                 #region Variables Initialize
                 // These counters start from zero for each day.
-                iLoop = 0;                      //Number of candidates
+                iCandidates = 0;                      //Number of candidates
                 iWorkerMorning = 0;             //Count number of morning shift
                 iWorkerRest = 0;                //General value of [O] when [Off Duty]
                 iWorkerEvening = 0;             //Count number of evening shift
@@ -454,16 +454,16 @@ namespace NurseRosterProb
                 // none are present.
                 if (iWorkerRest == 0)           //Nobody off duty today  = iteration
                 {
-                    iDay2Work = 7;
+                    iOffQuota = 7;
                 }
-                else iDay2Work = 7 - iWorkerRest;
+                else iOffQuota = 7 - iWorkerRest;
 
                 #endregion
                 #endregion
                 #region Initialize row for [O]
                 for (int d = 0; d < 19; d++)        //To verified Each nurse
                 {
-                    iDay2WorkCounter = 0;
+                    iWorkedDays = 0;
                     iPastDay = iToday - 1;                   //Day -1 = yesterday
                     sYesterday = MainTab[d, iPastDay];    //Keep it in variable[Yesterday] 
                     // A cell that is already set is kept, and that nurse is not a candidate for an
@@ -488,7 +488,7 @@ namespace NurseRosterProb
                             }
                             if (MainTab[d, iPastDay] == "M" || MainTab[d, iPastDay] == "E" || MainTab[d, iPastDay] == "W")
                             {
-                                iDay2WorkCounter += 1;
+                                iWorkedDays += 1;
                             }
 
                             iPastDay--;
@@ -498,7 +498,7 @@ namespace NurseRosterProb
                         // A nurse becomes a candidate only after at least two worked days since
                         // the last off day. Day 1 gives 0 and day 2 gives 1, so offs from this
                         // loop start on day 3 at the earliest.
-                        if (iDay2WorkCounter >= 2)
+                        if (iWorkedDays >= 2)
                         {
                             iDaysOff = 0;
                             // Counts off days in columns 0 to 14. Column 0 is the label and is
@@ -519,18 +519,18 @@ namespace NurseRosterProb
                         if ((iDaysOff < 3) && (iToday <= 9))                //Early Shift 
                         {
                             //select worker [w]
-                            MorningShiftWorkerArray[iLoop, 0] = d;
-                            MorningShiftWorkerArray[iLoop, 1] = iDay2WorkCounter;
-                            MorningShiftWorkerArray[iLoop, 2] = iDaysOff;
-                            iLoop += 1;
+                            OffCandidateArray[iCandidates, 0] = d;
+                            OffCandidateArray[iCandidates, 1] = iWorkedDays;
+                            OffCandidateArray[iCandidates, 2] = iDaysOff;
+                            iCandidates += 1;
                         }
                         else if ((iDaysOff < 4) && (iToday >= 10))           //Late shift
                         {
                             //select worker [w]
-                            MorningShiftWorkerArray[iLoop, 0] = d;
-                            MorningShiftWorkerArray[iLoop, 1] = iDay2WorkCounter;
-                            MorningShiftWorkerArray[iLoop, 2] = iDaysOff;
-                            iLoop += 1;
+                            OffCandidateArray[iCandidates, 0] = d;
+                            OffCandidateArray[iCandidates, 1] = iWorkedDays;
+                            OffCandidateArray[iCandidates, 2] = iDaysOff;
+                            iCandidates += 1;
                         }
                         #endregion
                     }
@@ -539,33 +539,33 @@ namespace NurseRosterProb
                 #region [O] Initialize
                 // With no candidate, nobody gets an off day from this step and every empty cell is
                 // filled with M, E or W below.
-                if (iLoop != 0)
+                if (iCandidates != 0)
                 {
                     // These branches handle an exact match between quota and candidate count.
-                    if (iDay2Work == 1 && iLoop == 1)
+                    if (iOffQuota == 1 && iCandidates == 1)
                     {
                         //from genarate - candidate [w]
-                        MainTab[MorningShiftWorkerArray[0, 0], iToday] = "O";
+                        MainTab[OffCandidateArray[0, 0], iToday] = "O";
                     }
-                    else if (iDay2Work == 2 && iLoop == 2)
+                    else if (iOffQuota == 2 && iCandidates == 2)
                     {
-                        MainTab[MorningShiftWorkerArray[0, 0], iToday] = "O";
-                        MainTab[MorningShiftWorkerArray[1, 0], iToday] = "O";
+                        MainTab[OffCandidateArray[0, 0], iToday] = "O";
+                        MainTab[OffCandidateArray[1, 0], iToday] = "O";
                     }
-                    else if (iDay2Work == 3 && iLoop == 3)
+                    else if (iOffQuota == 3 && iCandidates == 3)
                     {
-                        MainTab[MorningShiftWorkerArray[0, 0], iToday] = "O";
-                        MainTab[MorningShiftWorkerArray[1, 0], iToday] = "O";
-                        MainTab[MorningShiftWorkerArray[2, 0], iToday] = "O";
+                        MainTab[OffCandidateArray[0, 0], iToday] = "O";
+                        MainTab[OffCandidateArray[1, 0], iToday] = "O";
+                        MainTab[OffCandidateArray[2, 0], iToday] = "O";
                     }
                     //if candidate>day work loading: select based on consecutive day
-                    else if (iDay2Work < iLoop)
+                    else if (iOffQuota < iCandidates)
                     {
                         // More candidates than slots, so the quota goes to the candidates with the
                         // longest run of work since their last off. Comparisons are strict and
                         // candidates are added in nurse order, so on a tie the lower-numbered
                         // nurse wins.
-                        switch (iDay2Work)
+                        switch (iOffQuota)
                         {
                             #region 1 day 
                             case 1:
@@ -574,12 +574,12 @@ namespace NurseRosterProb
                                 #region Main
                                 // Every candidate has a count of at least 2, so starting the
                                 // maximum at 0 still picks a real candidate.
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 1] > maxLoad1)
+                                    if (OffCandidateArray[i, 1] > maxLoad1)
                                     {
-                                        maxLoad1 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker1 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad1 = OffCandidateArray[i, 1];
+                                        maxLoadWorker1 = OffCandidateArray[i, 0];
                                     }
                                 }
                                 #region  offduty today
@@ -594,25 +594,25 @@ namespace NurseRosterProb
                                 int maxLoad2 = 0;                     //Track of maximum load
                                 int maxLoadWorker2 = 0;               //Track of worker ID
                                 #region Main
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 1] > maxLoad2)
+                                    if (OffCandidateArray[i, 1] > maxLoad2)
                                     {
-                                        maxLoad2 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker2 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad2 = OffCandidateArray[i, 1];
+                                        maxLoadWorker2 = OffCandidateArray[i, 0];
                                     }
                                 }
 
                                 int maxLoad2v2 = 0;
                                 int maxLoadWorker2v2 = 0;
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
                                     // Skips the nurse already chosen so that two different nurses
                                     // get the off day.
-                                    if (MorningShiftWorkerArray[i, 1] > maxLoad2v2 && MorningShiftWorkerArray[i, 0] != maxLoadWorker2)
+                                    if (OffCandidateArray[i, 1] > maxLoad2v2 && OffCandidateArray[i, 0] != maxLoadWorker2)
                                     {
-                                        maxLoad2v2 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker2v2 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad2v2 = OffCandidateArray[i, 1];
+                                        maxLoadWorker2v2 = OffCandidateArray[i, 0];
                                     }
                                 }
                                 #region  offduty today
@@ -627,42 +627,42 @@ namespace NurseRosterProb
                                 // Case 3 starts from the first candidate rather than from 0. The
                                 // counts are all at least 2, so it picks the same nurse either
                                 // way.
-                                int maxLoad3 = MorningShiftWorkerArray[0, 1];           //Track of maximum load
-                                int maxLoadWorker3 = MorningShiftWorkerArray[0, 0];     //Track of worker ID
+                                int maxLoad3 = OffCandidateArray[0, 1];           //Track of maximum load
+                                int maxLoadWorker3 = OffCandidateArray[0, 0];     //Track of worker ID
                                 #region Main
-                                for (int i = 1; i < iLoop; i++)
+                                for (int i = 1; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 1] > maxLoad3)
+                                    if (OffCandidateArray[i, 1] > maxLoad3)
                                     {
-                                        maxLoad3 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker3 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad3 = OffCandidateArray[i, 1];
+                                        maxLoadWorker3 = OffCandidateArray[i, 0];
                                     }
                                 }
 
                                 int maxLoad3v2 = 0;
                                 int maxLoadWorker3v2 = 0;
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
                                     // Skips earlier picks so each pass chooses a different nurse.
-                                    if (MorningShiftWorkerArray[i, 0] == maxLoadWorker3)
+                                    if (OffCandidateArray[i, 0] == maxLoadWorker3)
                                         continue;
-                                    else if (MorningShiftWorkerArray[i, 1] > maxLoad3v2)
+                                    else if (OffCandidateArray[i, 1] > maxLoad3v2)
                                     {
-                                        maxLoad3v2 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker3v2 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad3v2 = OffCandidateArray[i, 1];
+                                        maxLoadWorker3v2 = OffCandidateArray[i, 0];
                                     }
                                 }
 
                                 int maxLoad3v3 = 0;
                                 int maxLoadWorker3v3 = 0;
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 0] == maxLoadWorker3 || MorningShiftWorkerArray[i, 0] == maxLoadWorker3v2)
+                                    if (OffCandidateArray[i, 0] == maxLoadWorker3 || OffCandidateArray[i, 0] == maxLoadWorker3v2)
                                         continue;
-                                    else if (MorningShiftWorkerArray[i, 1] > maxLoad3v3)
+                                    else if (OffCandidateArray[i, 1] > maxLoad3v3)
                                     {
-                                        maxLoad3v3 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker3v3 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad3v3 = OffCandidateArray[i, 1];
+                                        maxLoadWorker3v3 = OffCandidateArray[i, 0];
                                     }
                                 }
                                 #region  offduty today
@@ -678,54 +678,54 @@ namespace NurseRosterProb
                             case 4:
                                 // Same approach as case 3, with a fourth pass that leaves out the
                                 // three nurses already chosen.
-                                int maxLoad4 = MorningShiftWorkerArray[0, 1];           //Track of maximum load
-                                int maxLoadWorker4 = MorningShiftWorkerArray[0, 0];     //Track of worker ID
+                                int maxLoad4 = OffCandidateArray[0, 1];           //Track of maximum load
+                                int maxLoadWorker4 = OffCandidateArray[0, 0];     //Track of worker ID
                                 #region Main
-                                for (int i = 1; i < iLoop; i++)
+                                for (int i = 1; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 1] > maxLoad4)
+                                    if (OffCandidateArray[i, 1] > maxLoad4)
                                     {
-                                        maxLoad4 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker4 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad4 = OffCandidateArray[i, 1];
+                                        maxLoadWorker4 = OffCandidateArray[i, 0];
                                     }
                                 }
 
                                 int maxLoad4v2 = 0;
                                 int maxLoadWorker4v2 = 0;
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 0] == maxLoadWorker4)
+                                    if (OffCandidateArray[i, 0] == maxLoadWorker4)
                                         continue;
-                                    else if (MorningShiftWorkerArray[i, 1] > maxLoad4v2)
+                                    else if (OffCandidateArray[i, 1] > maxLoad4v2)
                                     {
-                                        maxLoad4v2 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker4v2 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad4v2 = OffCandidateArray[i, 1];
+                                        maxLoadWorker4v2 = OffCandidateArray[i, 0];
                                     }
                                 }
 
                                 int maxLoad4v3 = 0;
                                 int maxLoadWorker4v3 = 0;
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 0] == maxLoadWorker4 || MorningShiftWorkerArray[i, 0] == maxLoadWorker4v2)
+                                    if (OffCandidateArray[i, 0] == maxLoadWorker4 || OffCandidateArray[i, 0] == maxLoadWorker4v2)
                                         continue;
-                                    else if (MorningShiftWorkerArray[i, 1] > maxLoad4v3)
+                                    else if (OffCandidateArray[i, 1] > maxLoad4v3)
                                     {
-                                        maxLoad4v3 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker4v3 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad4v3 = OffCandidateArray[i, 1];
+                                        maxLoadWorker4v3 = OffCandidateArray[i, 0];
                                     }
                                 }
 
                                 int maxLoad4v4 = 0;
                                 int maxLoadWorker4v4 = 0;
-                                for (int i = 0; i < iLoop; i++)
+                                for (int i = 0; i < iCandidates; i++)
                                 {
-                                    if (MorningShiftWorkerArray[i, 0] == maxLoadWorker4 || MorningShiftWorkerArray[i, 0] == maxLoadWorker4v2 || MorningShiftWorkerArray[i, 0] == maxLoadWorker4v3)
+                                    if (OffCandidateArray[i, 0] == maxLoadWorker4 || OffCandidateArray[i, 0] == maxLoadWorker4v2 || OffCandidateArray[i, 0] == maxLoadWorker4v3)
                                         continue;
-                                    else if (MorningShiftWorkerArray[i, 1] > maxLoad4v4)
+                                    else if (OffCandidateArray[i, 1] > maxLoad4v4)
                                     {
-                                        maxLoad4v4 = MorningShiftWorkerArray[i, 1];
-                                        maxLoadWorker4v4 = MorningShiftWorkerArray[i, 0];
+                                        maxLoad4v4 = OffCandidateArray[i, 1];
+                                        maxLoadWorker4v4 = OffCandidateArray[i, 0];
                                     }
                                 }
                                 #region  offduty today
@@ -749,9 +749,9 @@ namespace NurseRosterProb
                     {
                         // The quota is at least the number of candidates, so every candidate gets
                         // today off.
-                        for (int w = 0; w < iLoop; w++)
+                        for (int w = 0; w < iCandidates; w++)
                         {
-                            MainTab[MorningShiftWorkerArray[w, 0], iToday] = "O";
+                            MainTab[OffCandidateArray[w, 0], iToday] = "O";
                         }
 
                     }
@@ -804,7 +804,7 @@ namespace NurseRosterProb
                 }
                 #endregion
                 #endregion
-                iDay2Work = 0;                 //Must be initialize because need to load [Off] on nest loop 
+                iOffQuota = 0;                 //Must be initialize because need to load [Off] on nest loop 
             }
             #endregion
             #region To fix error on day order && [Nurse Number 13, 14 Night shift and Over use on Morning shift]

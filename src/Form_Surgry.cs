@@ -329,10 +329,6 @@ namespace NurseRosterProb
             richTextBox1.Clear();
         }
 
-        public void d()
-        {
-
-        }
         /// <summary>
         /// Builds the roster day by day: requested cells stay, eligible nurses get days off, four M
         /// and four E are added and the rest get W. Final adjustments, display and penalty scoring
@@ -349,13 +345,13 @@ namespace NurseRosterProb
 
             // Timing starts after the reset and Function_MainTab, so it covers generation, the
             // final passes and PrintSchedule, but not the penalty count.
-            Stopwatch s = Stopwatch.StartNew();
-            int d = 1, r, i, mr;
+            Stopwatch watch = Stopwatch.StartNew();
+            int d = 1, r, i, runLength;
             int OFFnurses = 0;
             string prv = null;
             // One row per qualified nurse for the current day: nurse index, run length, off count.
             // It is reset to -1 each day and only the first num rows are read.
-            int[,] ph = new int[20, 3]; // Array for the Qualified nurses
+            int[,] qualified = new int[20, 3]; // Array for the Qualified nurses
 
 
             while (d <= 14) // 14 Ends
@@ -363,7 +359,7 @@ namespace NurseRosterProb
                 // Clear and initialise the Array (Qualified Nurses)
                 for (i = 0; i < 20; i++)
                     for (int j = 0; j < 3; j++)
-                        ph[i, j] = -1;
+                        qualified[i, j] = -1;
 
                 // The off target for the day is six minus the requested "O" cells, so two requests
                 // leave four to assign. M and E are counted here but set back to zero before
@@ -385,10 +381,10 @@ namespace NurseRosterProb
                 else
                     OFFnurses = 6 - O;
 
-                // 1st Phase -> Check the Qualification and put X number of nurses in a Vector (PH)
+                // 1st Phase -> Check the Qualification and put X number of nurses in a Vector (qualified)
                 for (i = 0; i < 18; i++) //For every nurse we chech the Qualification
                 {
-                    mr = 0;
+                    runLength = 0;
                     r = (d - 1);
                     prv = MainTab[i, r];
 
@@ -398,17 +394,17 @@ namespace NurseRosterProb
                         continue; // A request is there -> Ignore the Nurse
 
                     // Walks back from the day before d and counts worked days (M, E or W) until it
-                    // meets an "O" or reaches day 1, so mr is the length of the current working
-                    // run. Column 0 holds the label and is never counted, so on days 1 and 2 mr
-                    // stays below 2 and no nurse qualifies. Example for d = 6 with days 1 to 5 as
-                    // M, O, E, M, E: the walk counts days 5, 4 and 3, stops at the "O" on day 2
-                    // and gives mr = 3.
+                    // meets an "O" or reaches day 1, so runLength is the length of the current
+                    // working run. Column 0 holds the label and is never counted, so on days 1 and
+                    // 2 runLength stays below 2 and no nurse qualifies. Example for d = 6 with days
+                    // 1 to 5 as M, O, E, M, E: the walk counts days 5, 4 and 3, stops at the "O" on
+                    // day 2 and gives runLength = 3.
                     while (prv != "O")
                     {
                         if (r <= 0)
                             break;
                         if (MainTab[i, r] == "M" || MainTab[i, r] == "E" || MainTab[i, r] == "W")
-                            mr++;
+                            runLength++;
 
                         // Increase the Counter
                         r--;
@@ -416,7 +412,7 @@ namespace NurseRosterProb
                     }
                     // Only nurses with at least two worked days since their last day off may be
                     // given this day off.
-                    if (mr < 2)
+                    if (runLength < 2)
                         continue; // Don't take this nurse
 
 
@@ -437,16 +433,16 @@ namespace NurseRosterProb
                     {
                         // Rows are filled in ascending nurse order, which decides ties in the
                         // picks below.
-                        ph[num, 0] = i;
-                        ph[num, 1] = mr;
-                        ph[num, 2] = OFF;
+                        qualified[num, 0] = i;
+                        qualified[num, 1] = runLength;
+                        qualified[num, 2] = OFF;
                         num++;
                     }
                     else if (OFF < 4 && d >= 10)
                     {
-                        ph[num, 0] = i;
-                        ph[num, 1] = mr;
-                        ph[num, 2] = OFF;
+                        qualified[num, 0] = i;
+                        qualified[num, 1] = runLength;
+                        qualified[num, 2] = OFF;
                         num++;
                     }
 
@@ -462,35 +458,35 @@ namespace NurseRosterProb
                     // otherwise every candidate goes off, so a target of 4 with 2 candidates puts
                     // both off.
                     if (OFFnurses == 1 && num == 1)
-                        MainTab[ph[0, 0], d] = "O"; // No Choice then -> Put One Nurse OFF
+                        MainTab[qualified[0, 0], d] = "O"; // No Choice then -> Put One Nurse OFF
                     else if (OFFnurses == 2 && num == 2)
                     {
-                        MainTab[ph[0, 0], d] = "O";
-                        MainTab[ph[1, 0], d] = "O";
+                        MainTab[qualified[0, 0], d] = "O";
+                        MainTab[qualified[1, 0], d] = "O";
                     }
                     else if (OFFnurses == 3 && num == 3)
                     {
-                        MainTab[ph[0, 0], d] = "O";
-                        MainTab[ph[1, 0], d] = "O";
-                        MainTab[ph[2, 0], d] = "O";
+                        MainTab[qualified[0, 0], d] = "O";
+                        MainTab[qualified[1, 0], d] = "O";
+                        MainTab[qualified[2, 0], d] = "O";
                     }
                     else if (OFFnurses < num)
                     {
-                        // Picks are made one at a time by largest mr, skipping nurses already
-                        // picked; a tie keeps the earlier ph row, which is the lower-numbered
-                        // nurse. The first pick always finds someone because every candidate has
-                        // mr of at least 2. Any target other than 1 to 4 reaches the default,
-                        // which shows a message and gives nobody this day off.
+                        // Picks are made one at a time by largest runLength, skipping nurses
+                        // already picked; a tie keeps the earlier qualified row, which is the
+                        // lower-numbered nurse. The first pick always finds someone because every
+                        // candidate has runLength of at least 2. Any target other than 1 to 4
+                        // reaches the default, which shows a message and gives nobody this day off.
                         switch (OFFnurses)
                         {
                             case 1:
                                 int max = 0, loc = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 1] > max)
+                                    if (qualified[i, 1] > max)
                                     {
-                                        max = ph[i, 1];
-                                        loc = ph[i, 0];
+                                        max = qualified[i, 1];
+                                        loc = qualified[i, 0];
                                     }
                                 }
 
@@ -500,57 +496,57 @@ namespace NurseRosterProb
                                 int max1 = 0, loc1 = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 1] > max1)
+                                    if (qualified[i, 1] > max1)
                                     {
-                                        max1 = ph[i, 1];
-                                        loc1 = ph[i, 0];
+                                        max1 = qualified[i, 1];
+                                        loc1 = qualified[i, 0];
                                     }
                                 }
 
                                 int max2 = 0, loc2 = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 1] > max2 && ph[i, 0] != loc1)
+                                    if (qualified[i, 1] > max2 && qualified[i, 0] != loc1)
                                     {
-                                        max2 = ph[i, 1];
-                                        loc2 = ph[i, 0];
+                                        max2 = qualified[i, 1];
+                                        loc2 = qualified[i, 0];
                                     }
                                 }
                                 MainTab[loc1, d] = "O";
                                 MainTab[loc2, d] = "O";
                                 break;
                             case 3:
-                                int max_1 = ph[0, 1], loc_1 = ph[0, 0];
+                                int max_1 = qualified[0, 1], loc_1 = qualified[0, 0];
                                 for (i = 1; i < num; i++)
                                 {
-                                    if (ph[i, 1] > max_1)
+                                    if (qualified[i, 1] > max_1)
                                     {
-                                        max_1 = ph[i, 1];
-                                        loc_1 = ph[i, 0];
+                                        max_1 = qualified[i, 1];
+                                        loc_1 = qualified[i, 0];
                                     }
                                 }
 
                                 int max_2 = 0, loc_2 = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 0] == loc_1)
+                                    if (qualified[i, 0] == loc_1)
                                         continue;
-                                    if (ph[i, 1] > max_2)
+                                    if (qualified[i, 1] > max_2)
                                     {
-                                        max_2 = ph[i, 1];
-                                        loc_2 = ph[i, 0];
+                                        max_2 = qualified[i, 1];
+                                        loc_2 = qualified[i, 0];
                                     }
                                 }
 
                                 int max_3 = 0, loc_3 = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 0] == loc_1 || ph[i, 0] == loc_2)
+                                    if (qualified[i, 0] == loc_1 || qualified[i, 0] == loc_2)
                                         continue;
-                                    if (ph[i, 1] > max_3)
+                                    if (qualified[i, 1] > max_3)
                                     {
-                                        max_3 = ph[i, 1];
-                                        loc_3 = ph[i, 0];
+                                        max_3 = qualified[i, 1];
+                                        loc_3 = qualified[i, 0];
                                     }
                                 }
                                 MainTab[loc_1, d] = "O";
@@ -558,49 +554,49 @@ namespace NurseRosterProb
                                 MainTab[loc_3, d] = "O";
                                 break;
                             case 4:
-                                int max1_1 = ph[0, 1], loc1_1 = ph[0, 0];
+                                int max1_1 = qualified[0, 1], loc1_1 = qualified[0, 0];
                                 for (i = 1; i < num; i++)
                                 {
-                                    if (ph[i, 1] > max1_1)
+                                    if (qualified[i, 1] > max1_1)
                                     {
-                                        max1_1 = ph[i, 1];
-                                        loc1_1 = ph[i, 0];
+                                        max1_1 = qualified[i, 1];
+                                        loc1_1 = qualified[i, 0];
                                     }
                                 }
 
                                 int max2_2 = 0, loc2_2 = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 0] == loc1_1)
+                                    if (qualified[i, 0] == loc1_1)
                                         continue;
-                                    if (ph[i, 1] > max2_2)
+                                    if (qualified[i, 1] > max2_2)
                                     {
-                                        max2_2 = ph[i, 1];
-                                        loc2_2 = ph[i, 0];
+                                        max2_2 = qualified[i, 1];
+                                        loc2_2 = qualified[i, 0];
                                     }
                                 }
 
                                 int max3_3 = 0, loc3_3 = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 0] == loc1_1 || ph[i, 0] == loc2_2)
+                                    if (qualified[i, 0] == loc1_1 || qualified[i, 0] == loc2_2)
                                         continue;
-                                    if (ph[i, 1] > max3_3)
+                                    if (qualified[i, 1] > max3_3)
                                     {
-                                        max3_3 = ph[i, 1];
-                                        loc3_3 = ph[i, 0];
+                                        max3_3 = qualified[i, 1];
+                                        loc3_3 = qualified[i, 0];
                                     }
                                 }
 
                                 int max4_4 = 0, loc4_4 = 0;
                                 for (i = 0; i < num; i++)
                                 {
-                                    if (ph[i, 0] == loc1_1 || ph[i, 0] == loc2_2 || ph[i, 0] == loc3_3)
+                                    if (qualified[i, 0] == loc1_1 || qualified[i, 0] == loc2_2 || qualified[i, 0] == loc3_3)
                                         continue;
-                                    if (ph[i, 1] > max4_4)
+                                    if (qualified[i, 1] > max4_4)
                                     {
-                                        max4_4 = ph[i, 1];
-                                        loc4_4 = ph[i, 0];
+                                        max4_4 = qualified[i, 1];
+                                        loc4_4 = qualified[i, 0];
                                     }
                                 }
 
@@ -616,7 +612,7 @@ namespace NurseRosterProb
                     }
                     else
                         for (i = 0; i < num; i++)
-                            MainTab[ph[i, 0], d] = "O";
+                            MainTab[qualified[i, 0], d] = "O";
                 }
                 //################################################
                 // for TIME
@@ -696,8 +692,8 @@ namespace NurseRosterProb
 
             PrintSchedule();
             // End Stopwatch
-            s.Stop();
-            long elapsed_time = s.ElapsedMilliseconds;
+            watch.Stop();
+            long elapsed_time = watch.ElapsedMilliseconds;
             // Milliseconds to seconds, e.g. 1234 ms shows as "1.234 s"; ToString uses the current
             // culture's decimal separator.
             double elapsed_time_sec = Convert.ToDouble(elapsed_time); elapsed_time_sec = elapsed_time_sec / 1000;
@@ -705,10 +701,10 @@ namespace NurseRosterProb
 
             // Calculate the Total Penaltry
             int Tp = 0; int P = 0;
-            // Arry holds the shift types of the current working run. Tp is the ward total and P
-            // the current nurse's share.
+            // runShifts holds the shift types of the current working run. Tp is the ward total and
+            // P the current nurse's share.
             int consecutive = 0; bool same = true;
-            String[] Arry = new String[14];
+            String[] runShifts = new String[14];
             for (int n = 0; n < 18; n++) //Every Nurse
             {
                 // For the M and N consecutive shift checked for every nurse
@@ -731,12 +727,12 @@ namespace NurseRosterProb
                 for (int j = 1; j <= 14; j++) // Every Day for every Nurse
                 {
                     // A run still open on day 14 is judged only on mixed shift types, not on
-                    // length, and day 14 itself is not added to Arry before the check. Example:
-                    // days 12 and 13 as E, E with day 14 worked cost nothing.
+                    // length, and day 14 itself is not added to runShifts before the check.
+                    // Example: days 12 and 13 as E, E with day 14 worked cost nothing.
                     if (j == 14 && consecutive > 0 && MainTab[n, j] != "O")
                     {
                         for (i = 0; i < consecutive - 1; i++)
-                            if (Arry[i] != Arry[i + 1])
+                            if (runShifts[i] != runShifts[i + 1])
                             {
                                 same = false;
                                 break;
@@ -749,7 +745,7 @@ namespace NurseRosterProb
                     }
                     else if (MainTab[n, j] != "O")
                     {
-                        Arry[consecutive] = MainTab[n, j]; consecutive++;
+                        runShifts[consecutive] = MainTab[n, j]; consecutive++;
                     }
                     else if (consecutive > 0)
                     {
@@ -765,7 +761,7 @@ namespace NurseRosterProb
                         else
                         {
                             for (i = 0; i < 3; i++)
-                                if (Arry[i] != Arry[i + 1])
+                                if (runShifts[i] != runShifts[i + 1])
                                 {
                                     same = false;
                                     break;

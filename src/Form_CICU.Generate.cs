@@ -27,10 +27,10 @@ namespace NurseRosterProb
             // One row per off-day candidate for the current day. Column 0 is the staff row, column
             // 1 is the consecutive working days and column 2 is the days-off count. The table
             // holds all 11 staff and is set back to -1 each day.
-            int[,] A = new int[11, 3];
-            int Counter, p, q, j_Counter, t, u, j_Temp;
-            bool O_DOF;
-            int max, max_index, max_i, max2, max_i2, max_2, max_2_index, max3, max_3, max4, max4_i;
+            int[,] Candidates = new int[11, 3];
+            int Counter, p, q, j_Counter, t, u, j_Offs;
+            bool No_Candidates;
+            int max, max_index, max_i, max2, max2_i, max_2, max_2_index, max3, max3_i, max4, max4_i;
 
 
             while (Col <= 14)
@@ -40,7 +40,7 @@ namespace NurseRosterProb
                 {
                     for (t = 0; t < 3; t++)
                     {
-                        A[j_Counter, t] = -1;
+                        Candidates[j_Counter, t] = -1;
                     }
                 }
 
@@ -153,13 +153,13 @@ namespace NurseRosterProb
                             if ((Counter >= 2))
                             {
                                 #region If worker HAS 2 or MORE days working
-                                j_Temp = 0;
+                                j_Offs = 0;
 
                                 // Counts O across columns 0 to 14 of the whole row, including O
                                 // cells already set on later days.
                                 for (q = 0; q < 15; q++)
                                 {
-                                    if (MainTab[j_Counter, q] == Enum_MainTab.O.ToString()) j_Temp++;
+                                    if (MainTab[j_Counter, q] == Enum_MainTab.O.ToString()) j_Offs++;
                                 }
                                 #endregion
                             }
@@ -173,22 +173,22 @@ namespace NurseRosterProb
                             // Up to day 9 a candidate must have fewer than 3 days off. From day 10
                             // the limit is fewer than 4, and 77 is stored in column 2 in place of
                             // the count.
-                            if (j_Temp < 3 && Col <= 9)//Before day 10
+                            if (j_Offs < 3 && Col <= 9)//Before day 10
                             {
-                                #region Remplir Tableau A
-                                A[u, 0] = j_Counter;
-                                A[u, 1] = Counter;
-                                A[u, 2] = j_Temp;
+                                #region Remplir Tableau Candidates
+                                Candidates[u, 0] = j_Counter;
+                                Candidates[u, 1] = Counter;
+                                Candidates[u, 2] = j_Offs;
                                 #endregion
 
 
                                 u++;
                             }
-                            else if (j_Temp < 4 && Col >= 10)//From day 10
+                            else if (j_Offs < 4 && Col >= 10)//From day 10
                             {
-                                A[u, 0] = j_Counter;
-                                A[u, 1] = Counter;
-                                A[u, 2] = 77;
+                                Candidates[u, 0] = j_Counter;
+                                Candidates[u, 1] = Counter;
+                                Candidates[u, 2] = 77;
                                 u++;
                             }
                         }
@@ -197,7 +197,7 @@ namespace NurseRosterProb
                     #endregion
 
                     
-                    O_DOF = false;
+                    No_Candidates = false;
 
 
                     #region Determiner qui va avoir 3 crédits
@@ -205,7 +205,7 @@ namespace NurseRosterProb
                     // With no candidates, today's leftover empty cells become W after the M and E
                     // fill.
                     if (u == 0)
-                        O_DOF = true;
+                        No_Candidates = true;
                     #endregion
 
                     else
@@ -215,18 +215,18 @@ namespace NurseRosterProb
                         // without ranking.
                         if (My_O == 1 && u == 1)
                         {
-                            MainTab[A[0, 0], Col] = Enum_MainTab.O.ToString();
+                            MainTab[Candidates[0, 0], Col] = Enum_MainTab.O.ToString();
                         }
                         else if (My_O == 2 && u == 2)
                         {
-                            MainTab[A[0, 0], Col] = Enum_MainTab.O.ToString();
-                            MainTab[A[1, 0], Col] = Enum_MainTab.O.ToString();
+                            MainTab[Candidates[0, 0], Col] = Enum_MainTab.O.ToString();
+                            MainTab[Candidates[1, 0], Col] = Enum_MainTab.O.ToString();
                         }
                         else if (My_O == 3 && u == 3)
                         {
-                            MainTab[A[0, 0], Col] = Enum_MainTab.O.ToString();
-                            MainTab[A[1, 0], Col] = Enum_MainTab.O.ToString();
-                            MainTab[A[2, 0], Col] = Enum_MainTab.O.ToString();
+                            MainTab[Candidates[0, 0], Col] = Enum_MainTab.O.ToString();
+                            MainTab[Candidates[1, 0], Col] = Enum_MainTab.O.ToString();
+                            MainTab[Candidates[2, 0], Col] = Enum_MainTab.O.ToString();
                         }
                         #endregion
 
@@ -242,10 +242,10 @@ namespace NurseRosterProb
                                     //find max and index
                                     for (j_Counter = 0; j_Counter < u; j_Counter++)
                                     {
-                                        if (A[j_Counter, 1] > max)
+                                        if (Candidates[j_Counter, 1] > max)
                                         {
-                                            max = A[j_Counter, 1];
-                                            max_index = A[j_Counter, 0];
+                                            max = Candidates[j_Counter, 1];
+                                            max_index = Candidates[j_Counter, 0];
                                         }
                                     }
 
@@ -259,59 +259,59 @@ namespace NurseRosterProb
                                     //find max and index
                                     for (j_Counter = 0; j_Counter < u; j_Counter++)
                                     {
-                                        if (A[j_Counter, 1] > max)
+                                        if (Candidates[j_Counter, 1] > max)
                                         {
-                                            max = A[j_Counter, 1];
-                                            max_i = A[j_Counter, 0];
+                                            max = Candidates[j_Counter, 1];
+                                            max_i = Candidates[j_Counter, 0];
                                         }
                                     }
 
                                     max2 = 0;
-                                    max_i2 = 0;
+                                    max2_i = 0;
 
                                     //find max2 and max2_i
                                     for (j_Counter = 0; j_Counter < u; j_Counter++)
                                     {
                                         // The second pick skips the row already chosen as the
                                         // first.
-                                        if (A[j_Counter, 1] > max2 && A[j_Counter, 0] != max_i)
+                                        if (Candidates[j_Counter, 1] > max2 && Candidates[j_Counter, 0] != max_i)
                                         {
-                                            max2 = A[j_Counter, 1];
-                                            max_i2 = A[j_Counter, 0];
+                                            max2 = Candidates[j_Counter, 1];
+                                            max2_i = Candidates[j_Counter, 0];
                                         }
                                     }
 
                                     MainTab[max_i, Col] = Enum_MainTab.O.ToString();
-                                    MainTab[max_i2, Col] = Enum_MainTab.O.ToString();
+                                    MainTab[max2_i, Col] = Enum_MainTab.O.ToString();
                                     break;
 
                                 case 3:
-                                    max_2 = A[0, 1];
-                                    max_2_index = A[0, 0];
+                                    max_2 = Candidates[0, 1];
+                                    max_2_index = Candidates[0, 0];
 
                                     //find max_2 and index
                                     for (j_Counter = 1; j_Counter < u; j_Counter++)
                                     {
-                                        if (A[j_Counter, 1] > max_2)
+                                        if (Candidates[j_Counter, 1] > max_2)
                                         {
-                                            max_2 = A[j_Counter, 1];
-                                            max_2_index = A[j_Counter, 0];
+                                            max_2 = Candidates[j_Counter, 1];
+                                            max_2_index = Candidates[j_Counter, 0];
                                         }
                                     }
 
                                     max3 = 0;
-                                    max_3 = 0;
+                                    max3_i = 0;
 
-                                    //find max3 and max_3
+                                    //find max3 and max3_i
                                     for (j_Counter = 0; j_Counter < u; j_Counter++)
                                     {
                                         // The second and third picks skip the rows already chosen.
-                                        if (A[j_Counter, 0] == max_2_index)
+                                        if (Candidates[j_Counter, 0] == max_2_index)
                                             continue;
-                                        else if (A[j_Counter, 1] > max3)
+                                        else if (Candidates[j_Counter, 1] > max3)
                                         {
-                                            max3 = A[j_Counter, 1];
-                                            max_3 = A[j_Counter, 0];
+                                            max3 = Candidates[j_Counter, 1];
+                                            max3_i = Candidates[j_Counter, 0];
                                         }
                                     }
 
@@ -321,17 +321,17 @@ namespace NurseRosterProb
                                     //find max4 and max4_i
                                     for (j_Counter = 0; j_Counter < u; j_Counter++)
                                     {
-                                        if (A[j_Counter, 0] == max_2_index || A[j_Counter, 0] == max_3)
+                                        if (Candidates[j_Counter, 0] == max_2_index || Candidates[j_Counter, 0] == max3_i)
                                             continue;
-                                        else if (A[j_Counter, 1] > max4)
+                                        else if (Candidates[j_Counter, 1] > max4)
                                         {
-                                            max4 = A[j_Counter, 1];
-                                            max4_i = A[j_Counter, 0];
+                                            max4 = Candidates[j_Counter, 1];
+                                            max4_i = Candidates[j_Counter, 0];
                                         }
                                     }
 
                                     MainTab[max_2_index, Col] = Enum_MainTab.O.ToString();
-                                    MainTab[max_3, Col] = Enum_MainTab.O.ToString();
+                                    MainTab[max3_i, Col] = Enum_MainTab.O.ToString();
                                     MainTab[max4_i, Col] = Enum_MainTab.O.ToString();
                                     break;
                             }
@@ -381,7 +381,7 @@ namespace NurseRosterProb
                     #region SHOULD OUT OF OFFICE STUFF OR NOT? ... Determiner qui n'est pas au travail
                     // Leftover cells become W only when there were no candidates. Otherwise they
                     // stay empty.
-                    if (O_DOF == true)
+                    if (No_Candidates == true)
                     {
                         for (j_Counter = 0; j_Counter < 11; j_Counter++)
                         {

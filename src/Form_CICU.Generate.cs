@@ -425,11 +425,9 @@ namespace NurseRosterProb
 
             #region Chronometre
             watch.Stop();
-            long elapsedMs = watch.ElapsedMilliseconds;
-            double fElapse = Convert.ToDouble(elapsedMs);
             // Converts milliseconds to seconds, for example 1234 ms gives 1.234 s. The decimal
             // separator follows the current culture.
-            fElapse = fElapse / 1000;
+            double fElapse = watch.ElapsedMilliseconds / 1000.0;
             label_Elapse.Text = fElapse.ToString() + " s";
             #endregion
 
@@ -437,10 +435,9 @@ namespace NurseRosterProb
             #region Penalty Score and display
             Cls_Penalty Obj = new Cls_Penalty();
             int nb = 11;
-            int[,] scr = new int[nb, 2];
             // Row 0 of the result holds the total shown in label_Penalty. The loop below reads
             // rows 1 to nb, so the returned array needs at least nb + 1 rows.
-            scr = Obj.Function_Calculate_Penalty(MainTab, nb);
+            int[,] scr = Obj.Function_Calculate_Penalty(MainTab, nb);
             label_Penalty.Text = scr[0, 0].ToString();
 
 

@@ -431,18 +431,15 @@ namespace NurseRosterProb
             // The measured time covers generation and printing but not the penalty calculation.
             stopwatch.Stop();
 
-            long Elapsed_Timer = stopwatch.ElapsedMilliseconds;
-            double Time = System.Convert.ToDouble(Elapsed_Timer);
             // ElapsedMilliseconds is whole milliseconds, so 1234 ms shows as 1.234 s, with the
             // current culture's decimal separator.
-            Time /= 1000;
+            double Time = stopwatch.ElapsedMilliseconds / 1000.0;
             label_Elapse.Text = Time.ToString() + " s";
 
             Cls_Penalty OBJ_Penalty = new Cls_Penalty();
 
             int Number_Of_Nurses = 73;
-            int[,] Penalty_Tab = new int[Number_Of_Nurses, 2];
-            Penalty_Tab = OBJ_Penalty.Function_Calculate_Penalty(MainTab, Number_Of_Nurses);
+            int[,] Penalty_Tab = OBJ_Penalty.Function_Calculate_Penalty(MainTab, Number_Of_Nurses);
             // Row 0 holds the total and rows 1 to 73 hold one nurse each, so the returned table
             // needs at least 74 rows.
             label_Penalty.Text = Penalty_Tab[0, 0].ToString();

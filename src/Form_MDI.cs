@@ -850,18 +850,14 @@ namespace NurseRosterProb
 
             // ElapsedMilliseconds is a whole number of milliseconds. For example, 1234 ms shows as
             // "1.234 s".
-            long Timetmp = Timer.ElapsedMilliseconds;
-            double Timeperiod = System.Convert.ToDouble(Timetmp);
-            Timeperiod /= 1000;
+            double Timeperiod = Timer.ElapsedMilliseconds / 1000.0;
             label_Elapse.Text = Timeperiod.ToString() + " s";               //Display
 
             Cls_Penalty Obj_Cls_Penalty = new Cls_Penalty();
             int iLength = 19;
-            int[,] penalty = new int[iLength, 2];
-            // The returned array replaces the one allocated above. It must have iLength + 1 rows:
-            // row 0 holds the total shown in label_Penalty, and rows 1 to 19 are read by the loop
-            // below.
-            penalty = Obj_Cls_Penalty.Function_Calculate_Penalty(MainTab, iLength);
+            // The returned array must have iLength + 1 rows: row 0 holds the total shown in
+            // label_Penalty, and rows 1 to 19 are read by the loop below.
+            int[,] penalty = Obj_Cls_Penalty.Function_Calculate_Penalty(MainTab, iLength);
             label_Penalty.Text = penalty[0, 0].ToString();
             // Writes one line per nurse using both columns of rows 1 to 19.
             for (int i = 1; i <= iLength; i++)

@@ -693,10 +693,9 @@ namespace NurseRosterProb
             PrintSchedule();
             // End Stopwatch
             watch.Stop();
-            long elapsed_time = watch.ElapsedMilliseconds;
             // Milliseconds to seconds, e.g. 1234 ms shows as "1.234 s"; ToString uses the current
             // culture's decimal separator.
-            double elapsed_time_sec = Convert.ToDouble(elapsed_time); elapsed_time_sec = elapsed_time_sec / 1000;
+            double elapsed_time_sec = watch.ElapsedMilliseconds / 1000.0;
             label_Elapse.Text = elapsed_time_sec.ToString() + " s";
 
             // Calculate the Total Penaltry

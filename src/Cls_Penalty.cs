@@ -15,7 +15,7 @@ namespace NurseRosterProb
         /// </summary>
         public int[,] Function_Calculate_Penalty(string[,] MainTab, int N_Max)
         {
-            int[,] Pen_Pot = new int[N_Max + 1, 2];
+            int[,] Pen_Tab = new int[N_Max + 1, 2];
             int penalty = 0;
             int penalty_per_nurse = 0;
             int r = 0;
@@ -110,15 +110,15 @@ namespace NurseRosterProb
                     }
                 }
                 r++;
-                Pen_Pot[Index, 0] = r;
-                Pen_Pot[Index, 1] = penalty_per_nurse;
+                Pen_Tab[Index, 0] = r;
+                Pen_Tab[Index, 1] = penalty_per_nurse;
                 Index++;
                 penalty_per_nurse = 0;
 
             }
             
-            Pen_Pot[0, 0] = penalty;
-            return Pen_Pot;
+            Pen_Tab[0, 0] = penalty;
+            return Pen_Tab;
         }
     }
 }
